@@ -1,0 +1,6 @@
+public class IDLTypesDotNetpostSetup
+{
+  public static void initLocations(SCADotNetBridgeEnvironment2 env)
+  {
+  }
+}

@@ -1,0 +1,7 @@
+namespace ixmevio.vtk
+{
+    public interface SCAIAppendDataAlgorithm : SCAIAlgorithm
+    {
+        SCA.SCAResult append(AlgorithmSeq spInputs);
+    }
+}

@@ -1,0 +1,7 @@
+namespace ixmevio.vtk
+{
+    public interface SCAIFreeSurfacesAlgorithm : SCAIUnstructuredGridAlgorithm, SCAIAlgorithm
+    {
+        SCA.SCAResult generateFreeSurfaces();
+    }
+}

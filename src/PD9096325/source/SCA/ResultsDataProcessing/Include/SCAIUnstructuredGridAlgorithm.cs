@@ -1,0 +1,7 @@
+namespace ixmevio.vtk
+{
+    public interface SCAIUnstructuredGridAlgorithm : SCAIAlgorithm
+    {
+        SCA.SCAResult setInput(SCAIUnstructuredGrid spUSG);
+    }
+}

@@ -1,0 +1,24 @@
+using System.Runtime.InteropServices;
+using POST.UI.Preferences;
+
+namespace ixmevio.postprocessing
+{
+    using SCA;
+    using SCA.EOM;
+    using SCA.EOM.Results;
+    using ixmevio.ResVis;
+    using global::POST.DxCommunication;
+    using ixmevio.postgraphics;
+
+    /// <summary>
+    /// Deform Plot Labels interface.
+    /// </summary>
+    [ComVisible(false)]
+    public interface SCAIDeformLabels : SCAILabelAttribs, SCAIService
+    {
+        SCAResult getModelLabelAttribs(out SCAIModelLabelAttribs spiLabelAttribs);
+        SCAResult getLegendAttributes(out SCAILegendAttribs spiLegendAttribs);
+    }
+
+
+}

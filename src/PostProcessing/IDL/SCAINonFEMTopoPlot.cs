@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+using POST.UI.Preferences;
+
+namespace ixmevio.postprocessing
+{
+    using SCA;
+    using SCA.EOM;
+    using SCA.EOM.Results;
+    using ixmevio.ResVis;
+    using global::POST.DxCommunication;
+    using ixmevio.postgraphics;
+
+    /// <summary>
+    /// NonFEM Topo Plot interface.
+    /// </summary>
+    [ComVisible(false)]
+    public interface SCAINonFEMTopoPlot : SCAIPlot, SCAIService
+    {
+        SCAResult getAttributes(out SCAINonFEMTopoAttribs spiTopoAttributes);
+
+    }
+}
