@@ -13,7 +13,7 @@ namespace ixmevio.vtk
     {
       string str = "[";
       foreach (SCAIAlgorithm elem in this) {
-               str = str + elem.ToString() + " ";
+               str = str + elem + " ";
       }
       str += "]";
       return str;
@@ -286,7 +286,7 @@ namespace ixmevio.ResVis
     {
       string str = "[";
       foreach (SCA.SCAUInt64Sequence elem in this) {
-               str = str + elem.ToString() + " ";
+               str = str + elem + " ";
       }
       str += "]";
       return str;

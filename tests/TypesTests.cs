@@ -10,6 +10,7 @@ public class TypesTests
     {
         var seq = new SCAIAvgDomSequence { RVAvgDomainEnum.RVAvgDomainAll, RVAvgDomainEnum.RVAvgDomainSmart };
         Assert.Equal("[RVAvgDomainAll RVAvgDomainSmart ]", seq.ToString());
+        Assert.Equal("[ ]", new SCAIPlotSequence { null }.ToString());
     }
 
     [Fact]
@@ -17,6 +18,7 @@ public class TypesTests
     {
         var seq = new RVSumOpEnumSeq { RVSumOpEnum.RVSumAll, RVSumOpEnum.RVSumNone };
         Assert.Equal("[RVSumAll RVSumNone ]", seq.ToString());
+        Assert.Equal("[ ]", new ixmevio.vtk.AlgorithmSeq { null }.ToString());
     }
 
     [Fact]

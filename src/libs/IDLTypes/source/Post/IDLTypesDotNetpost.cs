@@ -419,7 +419,7 @@ public class RVFaceNodeIndexes: List< SCAUInt64Sequence > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( SCAUInt64Sequence entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
@@ -539,7 +539,7 @@ public class RVBeamOutputLocationsDataSeq: List< RVBeamOutputLocationDataSeq > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( RVBeamOutputLocationDataSeq entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
@@ -599,7 +599,7 @@ public class RVBeamOutputLocationsSeq: List< SCAUInt8Sequence > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( SCAUInt8Sequence entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
@@ -854,7 +854,7 @@ public class SCAIPlotSequence: List< SCAIPlot > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( SCAIPlot entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
@@ -874,7 +874,7 @@ public class SCAICoordTransSequence: List< SCAICoordTransform > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( SCAICoordTransform entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
@@ -894,7 +894,7 @@ public class SCAISpectrumSequence: List< SCAISpectrum > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( SCAISpectrum entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
@@ -914,7 +914,7 @@ public class SCAISpectrumSubrangeSequence: List< SCAISpectrumSubrange > {
 	public override string ToString() {
 		string output = "[" ;
 		foreach ( SCAISpectrumSubrange entity in this ) {
-			output += entity.ToString() + " " ;
+			output += entity + " " ;
 		}
 		output += "]" ;
 		return output ;
