@@ -928,7 +928,7 @@ namespace ixmevio.resultsdataprocessing {
   }
 
   public struct RDPC_PERSISTENCE_INVALID_RVPLOT_TARGET {
-    public const int value = 30021;
+    public const int value = 30023;
   }
 
   public struct RDPC_PERSISTENCE_INVALID_RVPMODEL_ATTRIBUTES {
@@ -988,7 +988,7 @@ namespace ixmevio.resultsdataprocessing {
   }
 
   public struct RDPC_PLOT_NO_DATAFILTER {
-    public const int value = 41505;
+    public const int value = 41514;
   }
 
   public struct RDPC_PLOT_NO_EXTENT_CALCULATION {

@@ -23,8 +23,8 @@ namespace ixmevio.resultsdataprocessing
     public struct RDPC_FB_NO_VALID_TARGET { public const int value = 41711; };
     public struct RDPC_FREEBODY_WRONG_DISP_LISTENER { public const int value = 41712; };
     public struct RDPC_FB_NULL_TARGET { public const int value = 41713; };
-    public struct RDPC_FB_FORCE_VECTOR_BAD_ALLOC { public const int value = 41713; };
-    public struct RDPC_FB_MOMENT_VECTOR_BAD_ALLOC { public const int value = 41713; };
+    public struct RDPC_FB_FORCE_VECTOR_BAD_ALLOC { public const int value = 41714; };
+    public struct RDPC_FB_MOMENT_VECTOR_BAD_ALLOC { public const int value = 41715; };
 
     public struct RDPC_FB_SUMPOINT_NODE_ID { public const int value = 41731; };
     public struct RDPC_FB_SUMPOINT_ZERO_NODE_ID { public const int value = 41732; };
